@@ -1,4 +1,3 @@
-using emcam2;
 using EMParameter;
 using System;
 using System.Windows;

@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
-using WpfDataContext;
-using WpfMainFormMachinelParameter;
 
 namespace WpfControls
 {

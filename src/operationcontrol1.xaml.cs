@@ -2,8 +2,6 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Markup;
 using System.Windows.Media;
-using WpfDataContext;
-using WpfMainFormMachinelParameter;
 
 namespace WpfControls
 {
