@@ -840,7 +840,7 @@ namespace WpfControls
 
         /// <summary>
         /// Keeps the caller's array by reference and raises only under the name
-        /// "NCAxisGeneralLabel0", so slots 1 to 9 get no change event from this setter. A null
+        /// "strGeneralAxisLabel0", so slots 1 to 9 get no change event from this setter. A null
         /// array throws on the read at slot 0, and so does an empty one.
         /// </summary>
         public string[] StrGeneralAxisLabel
@@ -852,7 +852,7 @@ namespace WpfControls
                 // setter finds no change and raises nothing. The raise on the next line is the
                 // only notification a swap produces.
                 strGeneralAxisLabel0 = strGeneralAxisLabel[0];
-                OnPropertyChanged("NCAxisGeneralLabel0");
+                OnPropertyChanged("strGeneralAxisLabel0");
              }
             get
             {
@@ -861,7 +861,7 @@ namespace WpfControls
         }
 
         /// <summary>
-        /// Raises under "NCAxisGeneralLabel0", the same name the array setter uses. Its getter
+        /// Raises under its own name, the same name the array setter uses. Its getter
         /// reads whatever array is currently stored in strGeneralAxisLabel.
         /// </summary>
         public string strGeneralAxisLabel0
@@ -871,7 +871,7 @@ namespace WpfControls
                 if (strGeneralAxisLabel[0] != value)
                 {
                     strGeneralAxisLabel[0] = value;
-                    OnPropertyChanged("NCAxisGeneralLabel0");
+                    OnPropertyChanged("strGeneralAxisLabel0");
                 }
             }
             get

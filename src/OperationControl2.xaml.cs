@@ -18,8 +18,8 @@ namespace WpfControls
 
         private void InitTranslationTexts()
         {
-            // bt_Start gets no caption here, unlike the other twelve. Keys are the source-language
-            // names under the OperationPanel prefix.
+            // Keys are the source-language names under the OperationPanel prefix.
+            bt_Start.ShowText = EMTranslation.LM.Inst.GTT("OperationPanel.开始");
             bt_Pause.ShowText = EMTranslation.LM.Inst.GTT("OperationPanel.暂停");
             bt_Stop.ShowText = EMTranslation.LM.Inst.GTT("OperationPanel.停止");
             bt_RunBorder.ShowText = EMTranslation.LM.Inst.GTT("OperationPanel.走边框");

@@ -90,7 +90,7 @@ namespace WpfControls
             this.groupBox_CutType.Header = LM.Inst.GTT("MachineOverview.切割类型");
             this.label_FlyCutMode.Content = LM.Inst.GTT("MachineOverview.飞切类型");
             this.label_FineTuning.Content = LM.Inst.GTT("MachineOverview.精调");
-            this.label_CoarseTuning.Content = LM.Inst.GTT("MachineOverview.精调");
+            this.label_CoarseTuning.Content = LM.Inst.GTT("MachineOverview.粗调");
             this.label_MicroJointType.Content = LM.Inst.GTT("MachineOverview.微连类型");
         }
     }

@@ -12,8 +12,8 @@ namespace WpfControls
             InitializeComponent();
         }
         /// <summary>
-        /// Adds twelve columns left to right in parameter order; each call appends another set
-        /// without removing earlier ones. Rows line up only when all arrays have equal length.
+        /// Replaces the columns with twelve new ones, left to right in parameter order. Rows line up
+        /// only when all arrays have equal length.
         /// </summary>
         public void SetDates(int[] num, double[] xPosCNCXFCTrigger, double[] yPosCNCXFCTrigger, short[] isOpenLight, int[] cncXFCTriggerTime, double[] cncXFCVelocity, double[] xPosOutToEDS, double[] yPosOutToEDS, int[] xfcData3, int[] xfcData2, int[] xfcData1, int[] xfcData0)
         {
@@ -30,6 +30,7 @@ namespace WpfControls
             XCFDate xfcData21 = new XCFDate("data2", xfcData2, 60);
             XCFDate xfcData11 = new XCFDate("data1", xfcData1, 60);
             XCFDate xfcData01 = new XCFDate("data0", xfcData0, 60);
+            this.XCFDatesPanel.Children.Clear();
             // Children default to Dock Left and LastChildFill is off, so the last column keeps its
             // width instead of stretching.
             this.XCFDatesPanel.Children.Add(num1);

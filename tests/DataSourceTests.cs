@@ -42,6 +42,15 @@ namespace WpfControls.Tests
         }
 
         [Fact]
+        public void GeneralAxisLabelRaisesUnderItsPropertyName()
+        {
+            var source = new DataSource();
+            var names = Raised(source);
+            source.StrGeneralAxisLabel = new[] { "A" };
+            Assert.Equal(new[] { "strGeneralAxisLabel0" }, names);
+        }
+
+        [Fact]
         public void GeneralAxisPositionsAreRoundedAndRaised()
         {
             var source = new DataSource();
