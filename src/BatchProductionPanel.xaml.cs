@@ -17,6 +17,7 @@ namespace WpfControls
         public BatchProductionPanel()
         {
             InitializeComponent();
+            DataContext = DataSourceHelper.DataSource;
             InitTimer();
             InitTranslationTexts();
         }

@@ -11,7 +11,7 @@ namespace WpfControls
     public partial class OverviewForm : UserControlTemplate
     {
         /// <summary>
-        /// Holds only captions; this class fills in no machine values.
+        /// Captions are set here; the values beside them are bound to the shared DataSource.
         /// </summary>
         public OverviewForm()
         {
@@ -20,6 +20,7 @@ namespace WpfControls
             InitializeComponent();
 
             InitialTranslate();
+            DataContext = DataSourceHelper.DataSource;
 
             // Set as an inherited font on the whole control, so every header and label uses the
             // font for the chosen language.
