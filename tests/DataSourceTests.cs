@@ -47,7 +47,8 @@ namespace WpfControls.Tests
             var source = new DataSource();
             var names = Raised(source);
             source.StrGeneralAxisLabel = new[] { "A" };
-            Assert.Equal(new[] { "strGeneralAxisLabel0" }, names);
+            source.strGeneralAxisLabel0 = "B";
+            Assert.Equal(new[] { "strGeneralAxisLabel0", "strGeneralAxisLabel0" }, names);
         }
 
         [Fact]
