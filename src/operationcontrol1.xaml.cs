@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Markup;
@@ -121,7 +122,7 @@ namespace WpfControls
             // Left half of a rounded outline, open on the right edge next to bt_LaserDropDown.
             // With w=100, h=40 and r=8 this gives "M100,0 L8,0 A8,8 0 0 0 0,8 L0,32 A8,8 0 0 0
             // 8,40 L100,40". Sweep flag 0 draws the arcs counterclockwise.
-            string path = $"M{w},0 L{r},0 A{r},{r} 0 0 0 0,{r} L0,{h - r} A{r},{r} 0 0 0 {r},{h} L{w},{h}";
+            string path = FormattableString.Invariant($"M{w},0 L{r},0 A{r},{r} 0 0 0 0,{r} L0,{h - r} A{r},{r} 0 0 0 {r},{h} L{w},{h}");
             bt_Laser.GeometryData = Geometry.Parse(path);
         }
 
@@ -133,7 +134,7 @@ namespace WpfControls
             // Mirror of bt_Laser: the corners are rounded on the right, the left edge is open, and
             // sweep flag 1 draws the arcs clockwise. A height below 2*r (16) makes the straight
             // right edge run backwards.
-            string path = $"M0,0 L{w - r},0 A{r},{r} 0 0 1 {w},{r} L{w},{h - r} A{r},{r} 0 0 1 {w - r},{h} L0,{h}";
+            string path = FormattableString.Invariant($"M0,0 L{w - r},0 A{r},{r} 0 0 1 {w},{r} L{w},{h - r} A{r},{r} 0 0 1 {w - r},{h} L0,{h}");
             bt_LaserDropDown.GeometryData = Geometry.Parse(path);
         }
     }
