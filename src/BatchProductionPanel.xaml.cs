@@ -63,6 +63,14 @@ namespace WpfControls
             Task.CurShowIndexChanged += SwitchToIndex;
         }
 
+        private void Window_Closed(object sender, EventArgs e)
+        {
+            // A closed window cannot be shown again, so the timer and the task's event are let go
+            // here for good.
+            _timer.Stop();
+            Task.CurShowIndexChanged -= SwitchToIndex;
+        }
+
         private void listBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {           
             // SelectedIndex is -1 when nothing is selected, and it is passed on as is.
