@@ -3,7 +3,7 @@ using System.Windows.Controls;
 namespace WpfControls
 {
     /// <summary>
-    /// xcfdates.xaml 的交互逻辑
+    /// XCFDates.xaml 的交互逻辑
     /// </summary>
     public partial class XCFDates : UserControlTemplate
     {

@@ -6,7 +6,7 @@ using System.Windows.Shapes;
 namespace WpfControls
 {
     /// <summary>
-    /// xcfdate.xaml 的交互逻辑
+    /// XCFDate.xaml 的交互逻辑
     /// </summary>
     public partial class XCFDate : UserControlTemplate
     {
