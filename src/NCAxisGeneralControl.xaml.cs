@@ -19,20 +19,20 @@ namespace WpfControls
         public NCAxisGeneralControl(int Num)
         {
             InitializeComponent();
-            // Must be assigned before BandingDate, because the binding paths are built from it.
+            // Must be assigned before BindData, because the binding paths are built from it.
             AxisNum = Num;
-            BandingDate();
+            BindData();
             // Set as an inherited attached property, so every caption in the row uses the font for
             // the current language.
             System.Windows.Documents.TextElement.SetFontFamily(this, new FontFamily(EMTranslation.LM.Inst.GetFontFromLanguage()));
         }
-        private void BandingDate()
+        private void BindData()
         {
-            SetBanding(label_Pos, Label.ContentProperty, "NCAxisGeneralPos");
-            SetBanding(check_Inching, CheckBox.IsCheckedProperty, "InchChecked");
-            SetBanding(Text_Inching, NumberTextBox.TextProperty, "InchText");
-            SetBanding(Text_Location, NumberTextBox.TextProperty, "LocationText");
-            SetBanding(label_Num, Label.ContentProperty, "LableDescText");
+            SetDataBinding(label_Pos, Label.ContentProperty, "NCAxisGeneralPos");
+            SetDataBinding(check_Inching, CheckBox.IsCheckedProperty, "InchChecked");
+            SetDataBinding(Text_Inching, NumberTextBox.TextProperty, "InchText");
+            SetDataBinding(Text_Location, NumberTextBox.TextProperty, "LocationText");
+            SetDataBinding(label_Num, Label.ContentProperty, "LableDescText");
 
             // Jog runs only while the button is held: press starts the motion and release sends
             // stop.
@@ -95,15 +95,15 @@ namespace WpfControls
         /// axis, so "InchText" with axis 2 gives "InchText2", and the source needs one such
         /// property per axis.
         /// </summary>
-        private void SetBanding(Control control, DependencyProperty dp, string DataSourcePath)
+        private void SetDataBinding(Control control, DependencyProperty dp, string DataSourcePath)
         {
-            Binding wordBinding = new Binding();
-            wordBinding.UpdateSourceTrigger = UpdateSourceTrigger.Default;
-            wordBinding.Source = DataSourceHelper.DataSource;
+            Binding binding = new Binding();
+            binding.UpdateSourceTrigger = UpdateSourceTrigger.Default;
+            binding.Source = DataSourceHelper.DataSource;
             // Two-way, so edits to the text boxes and the checkbox write back to the source.
-            wordBinding.Mode = BindingMode.TwoWay;
-            wordBinding.Path = new PropertyPath(DataSourcePath + AxisNum.ToString());
-            control.SetBinding(dp, wordBinding);
+            binding.Mode = BindingMode.TwoWay;
+            binding.Path = new PropertyPath(DataSourcePath + AxisNum.ToString());
+            control.SetBinding(dp, binding);
         }
     }
 }
