@@ -46,14 +46,14 @@ namespace WpfControls
 
             this.groupBox_HeightRegulator.Header = LM.Inst.GTT("MachineOverview.调高器");
             this.label_HeightRegulatorType.Content = LM.Inst.GTT(@"FormConfig.类型");
-            this.label_MaxFllow.Content = LM.Inst.GTT(@"FollowPara.直接随动最大高度");
+            this.label_MaxFollow.Content = LM.Inst.GTT(@"FollowPara.直接随动最大高度");
 
             this.groupBox_SwitchboardControl.Header = LM.Inst.GTT("Common.交换台控制");
             this.label_SwitchboardType.Content = LM.Inst.GTT(@"FormConfig.类型");
 
             // The three axis groups use the same keys row for row; only the header differs.
             this.groupBox_AxisX.Header = LM.Inst.GTT("Common.X轴");
-            this.label_XEncoderPulsesn.Content = LM.Inst.GTT(@"CNCAxis.编码器脉冲数");
+            this.label_XEncoderPulses.Content = LM.Inst.GTT(@"CNCAxis.编码器脉冲数");
             this.label_XPitch.Content = LM.Inst.GTT(@"CNCAxis.螺距");
             this.label_XMotorDirection.Content = LM.Inst.GTT(@"CNCAxis.电机方向");
             this.label_XHomingMode.Content = LM.Inst.GTT(@"CNCAxis.回零模式");
@@ -63,7 +63,7 @@ namespace WpfControls
             this.label_XPositiveLimit.Content = LM.Inst.GTT(@"ForAxisParam.正限位");
 
             this.groupBox_AxisY.Header = LM.Inst.GTT("Common.Y轴");
-            this.label_YEncoderPulsesn.Content = LM.Inst.GTT(@"CNCAxis.编码器脉冲数");
+            this.label_YEncoderPulses.Content = LM.Inst.GTT(@"CNCAxis.编码器脉冲数");
             this.label_YPitch.Content = LM.Inst.GTT(@"CNCAxis.螺距");
             this.label_YMotorDirection.Content = LM.Inst.GTT(@"CNCAxis.电机方向");
             this.label_YHomingMode.Content = LM.Inst.GTT(@"CNCAxis.回零模式");
@@ -73,7 +73,7 @@ namespace WpfControls
             this.label_YPositiveLimit.Content = LM.Inst.GTT(@"ForAxisParam.正限位");
 
             this.groupBox_AxisZ.Header = LM.Inst.GTT("Common.Z轴");
-            this.label_ZEncoderPulsesn.Content = LM.Inst.GTT(@"CNCAxis.编码器脉冲数");
+            this.label_ZEncoderPulses.Content = LM.Inst.GTT(@"CNCAxis.编码器脉冲数");
             this.label_ZPitch.Content = LM.Inst.GTT(@"CNCAxis.螺距");
             this.label_ZMotorDirection.Content = LM.Inst.GTT(@"CNCAxis.电机方向");
             this.label_ZHomingMode.Content = LM.Inst.GTT(@"CNCAxis.回零模式");
@@ -84,9 +84,9 @@ namespace WpfControls
 
             this.groupBox_FocusControl.Header = LM.Inst.GTT("Zoom.焦点控制");
             this.label_ZoomMode.Content = LM.Inst.GTT("Common.变焦轴模式");
-            this.label_OriginVoltag.Content = LM.Inst.GTT("Zoom.零焦对应电压");
+            this.label_OriginVoltage.Content = LM.Inst.GTT("Zoom.零焦对应电压");
             this.label_MaximumPositiveFocus.Content = LM.Inst.GTT("Zoom.最大正焦点");
-            this.label_MinimumPositiveFocus.Content = LM.Inst.GTT("Zoom.最小负焦点");
+            this.label_MinimumNegativeFocus.Content = LM.Inst.GTT("Zoom.最小负焦点");
 
             this.groupBox_CutType.Header = LM.Inst.GTT("MachineOverview.切割类型");
             this.label_FlyCutMode.Content = LM.Inst.GTT("MachineOverview.飞切类型");
