@@ -13,11 +13,11 @@ namespace WpfControls
 
         public bool IsChecked
         {
-            get => (bool)GetValue(CheckProperty);
-            set => SetValue(CheckProperty, value);
+            get => (bool)GetValue(IsCheckedProperty);
+            set => SetValue(IsCheckedProperty, value);
         }
 
-        public static readonly DependencyProperty CheckProperty =
+        public static readonly DependencyProperty IsCheckedProperty =
             DependencyProperty.Register("IsChecked", typeof(bool), typeof(BatchProductionLight), new PropertyMetadata(false, new PropertyChangedCallback(IsCheckedChanged)));
 
         /// <summary>

@@ -3,7 +3,6 @@ using GridCtrlDev;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using WpfControls;
 
 namespace WpfControls
 {
@@ -21,7 +20,7 @@ namespace WpfControls
             InitTimer();
             InitTranslationTexts();
         }
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void Exit_Click(object sender, RoutedEventArgs e)
         {
             this.Close();
         }
