@@ -28,11 +28,11 @@ namespace WpfControls
         {
             // GetHbitmap returns a new GDI handle owned by the caller; it is deleted once the
             // BitmapSource is built, so repeated calls do not leak GDI objects.
-            IntPtr man = bitmap.GetHbitmap();
+            IntPtr hBitmap = bitmap.GetHbitmap();
             ImageSource imageSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
-           man, IntPtr.Zero, Int32Rect.Empty,
+           hBitmap, IntPtr.Zero, Int32Rect.Empty,
            System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
-            if (!DeleteObject(man))
+            if (!DeleteObject(hBitmap))
             {
                 // A failed delete raises the last Win32 error instead of returning the image.
                 throw new Win32Exception();
