@@ -26,10 +26,10 @@ namespace WpfControls
             // The Calibrate button toggles the popup, and each of the four menu entries closes it
             // when clicked.
             btn_Cal.Click += Btn_Cal_Click;
-            btn_QuickCalibrate_OnFixedPos.Click += HidemenuPop1;
-            btn_ManulCal.Click += HidemenuPop1;
-            btn_QuickCalibrate_OnCurPos.Click += HidemenuPop1;
-            btn_88c1pra.Click += HidemenuPop1;
+            btn_QuickCalibrate_OnFixedPos.Click += HideMenuPop1;
+            btn_ManulCal.Click += HideMenuPop1;
+            btn_QuickCalibrate_OnCurPos.Click += HideMenuPop1;
+            btn_88c1pra.Click += HideMenuPop1;
             // The font is chosen from the current language setting.
             TextElement.SetFontFamily(this, new FontFamily(EMTranslation.LM.Inst.GetFontFromLanguage()));
         }
@@ -38,7 +38,7 @@ namespace WpfControls
             menuPop1.IsOpen = !menuPop1.IsOpen;
         }
 
-        private void HidemenuPop1(object sender, RoutedEventArgs e)
+        private void HideMenuPop1(object sender, RoutedEventArgs e)
         {
             menuPop1.IsOpen = false;
         }
